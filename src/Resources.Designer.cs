@@ -15,8 +15,7 @@ namespace WindowsFormsApp1.Properties
 			{
 				if (resourceMan == null)
 				{
-					global::System.Resources.ResourceManager resourceManager = new global::System.Resources.ResourceManager("WindowsFormsApp1.Properties.Resources", typeof(Resources).Assembly);
-					resourceMan = resourceManager;
+					resourceMan = new global::System.Resources.ResourceManager("WindowsFormsApp1.Properties.Resources", typeof(Resources).Assembly);
 				}
 				return resourceMan;
 			}
